@@ -4,6 +4,11 @@ using UnityEngine;
 [Serializable]
 public partial class CarCamAround : MonoBehaviour {
 
+	public Transform target;
+	public float distance, heightDamping, rotationDamping;
+	Vector3 lastPos, currentVelocity;
+	float rot, wantedRotationAngle;
+
 	public CarCamAround () {
 		distance = 5f;
 		heightDamping = 2f;

@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class SetScrollSpeed : MonoBehaviour {
 
+	public float speed;
+	public bool flipDirection;
+	float timer;
+
 	public SetScrollSpeed () {
 	}
 
