@@ -20,7 +20,7 @@ public partial class CarCamAround : MonoBehaviour {
 	public virtual void LateUpdate () {
 		if (!target)
 			return;
-		var vel = ((target.position - lastPos) / Time.deltaTime);
+		var vel = (target.position - lastPos) / Time.deltaTime;
 		vel.y = 0;
 		lastPos = target.position;
 		rot += Time.deltaTime;
@@ -40,7 +40,7 @@ public partial class CarCamAround : MonoBehaviour {
 		pos.y = currentHeight;
 		// The position lerps toward the orbit point by deltaTime each frame, so the camera trails
 		// it.
-		transform.position = Vector3.Lerp(transform.position, pos, Time.deltaTime * 1);
+		transform.position = Vector3.Lerp(transform.position, pos, Time.deltaTime);
 		var targetFlat = target.position;
 		targetFlat.y = 0;
 		transform.LookAt (targetFlat);
