@@ -13,8 +13,8 @@ public partial class SetScrollSpeed : MonoBehaviour {
 
 	public virtual void Update () {
 		// The timer runs down when flipDirection is set, so the scroll plays in reverse.
-		timer += ( flipDirection ? Time.deltaTime * -speed : Time.deltaTime * speed);
-		(renderer.material).SetFloat ("_EnvTimer", timer);
+		timer += flipDirection ? Time.deltaTime * -speed : Time.deltaTime * speed;
+		renderer.material.SetFloat ("_EnvTimer", timer);
 	}
 
 	public virtual void Main () {
